@@ -1,0 +1,9 @@
+namespace DraroDor.Helper
+{
+    public partial class IconFont
+    {
+        public IconFont()
+        {
+        }
+    }
+}

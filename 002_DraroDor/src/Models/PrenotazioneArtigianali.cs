@@ -1,0 +1,14 @@
+namespace DraroDor.Models;
+
+public class PrenotazioneArtigianali
+{
+    public DateTime Data { get; set; }
+    public string Ora { get; set; }
+    public List<Preparazioni> preparazioni { get; set; }
+    public Utenti utente { get; set; }
+    public int idOperatore { get; set; }
+    public int idUtente { get; set; }
+    public string idPrenotazione { get; set; }
+    public float Caparra { get; set; }
+    public bool Deleted { get; set; }
+}

@@ -1,0 +1,27 @@
+using System.Runtime.CompilerServices;
+using DraroDor.Models;
+using DraroDor.Services;
+using Sentry;
+
+namespace DraroDor.Views;
+
+public partial class SelfOrderFinePage : ContentPage
+{
+    async void Button_Clicked(object sender, EventArgs e)
+    {
+        await Navigation.PopToRootAsync();
+        MessagingCenter.Send<SelfOrderFinePage, string>(this, "Hi", "John");
+    }
+    protected override bool OnBackButtonPressed()
+    {
+        return false;
+    }
+
+    public SelfOrderFinePage()
+	{
+		InitializeComponent();
+
+        NavigationPage.SetHasNavigationBar(this, false);
+    }
+
+}
