@@ -137,7 +137,7 @@ namespace AndroidX.Camera.Core {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 					__args [0] = new JniArgumentValue (p0);
-					__args [1] = new JniArgumentValue (p1 is null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+					__args [1] = new JniArgumentValue (p1 is null ? IntPtr.Zero : p1.Handle);
 					var __rm = _members.StaticMethods.InvokeObjectMethod ("create.(ILjava/lang/Throwable;)Landroidx/camera/core/CameraState$StateError;", __args);
 					return global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.CameraState.StateError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {

@@ -14,7 +14,7 @@ using Android.Util;
 using Java.Interop;
 
 namespace AndroidX.Camera.Core {
-	public sealed partial class ImageAnalysis {
+	public sealed unsafe partial class ImageAnalysis {
 		[Register ("androidx/camera/core/ImageAnalysis$Analyzer", "", "AndroidX.Camera.Core.ImageAnalysis/IAnalyzerInvoker")]
 		public interface IAnalyzer : IJavaObject, IDisposable, IJavaPeerable {
 			/// <summary>

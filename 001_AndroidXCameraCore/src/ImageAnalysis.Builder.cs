@@ -15,7 +15,7 @@ using Java.Interop;
 using Java.Util.Concurrent;
 
 namespace AndroidX.Camera.Core {
-	public sealed partial class ImageAnalysis {
+	public sealed unsafe partial class ImageAnalysis {
 		/// <summary>
 		/// DoNotGenerateAcw means no Java subclass is produced, so this type only wraps Java
 		/// builders created through it or returned by Java.

@@ -9,7 +9,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace AndroidX.Camera.Core {
-	public sealed partial class ImageAnalysis {
+	public sealed unsafe partial class ImageAnalysis {
 		[Register ("androidx/camera/core/ImageAnalysis$Defaults", DoNotGenerateAcw = true)]
 		public sealed class Defaults : Java.Lang.Object, global::AndroidX.Camera.Core.Impl.IConfigProvider, IJavaObject, IDisposable, IJavaPeerable {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/camera/core/ImageAnalysis$Defaults", typeof (Defaults));

@@ -15,7 +15,7 @@ using Java.Util.Concurrent;
 
 namespace AndroidX.Camera.Core {
 	[Register ("androidx/camera/core/ImageAnalysis", DoNotGenerateAcw = true)]
-	public sealed partial class ImageAnalysis : UseCase {
+	public sealed unsafe partial class ImageAnalysis : UseCase {
 		/// <summary>
 		/// Lookup table for the Java class androidx/camera/core/ImageAnalysis that every member
 		/// below goes through. The same class name appears in the Register attribute, so the two

@@ -11,7 +11,7 @@ using Java.Util.Concurrent;
 namespace AndroidX.Camera.Core {
 	// Metadata.xml XPath class reference: path="/api/package[@name='androidx.camera.core']/class[@name='Preview']"
 	[global::Android.Runtime.Register ("androidx/camera/core/Preview", DoNotGenerateAcw=true)]
-	public sealed class Preview : global::AndroidX.Camera.Core.UseCase {
+	public sealed unsafe class Preview : global::AndroidX.Camera.Core.UseCase {
 		/// <summary>A builder for <c><see cref="T:AndroidX.Camera.Core.Preview" /></c>.</summary>
 		/// <remarks>
 		///   <para>This builder defines configuration options that are associated with displaying a preview and does not manage the properties on

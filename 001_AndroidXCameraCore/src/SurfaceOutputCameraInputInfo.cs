@@ -173,7 +173,7 @@ namespace AndroidX.Camera.Core {
 	}
 
 	[global::Android.Runtime.Register ("androidx/camera/core/SurfaceOutput$CameraInputInfo", DoNotGenerateAcw=true)]
-	internal class SurfaceOutputCameraInputInfoInvoker : SurfaceOutputCameraInputInfo {
+	internal unsafe class SurfaceOutputCameraInputInfoInvoker : SurfaceOutputCameraInputInfo {
 
 		public SurfaceOutputCameraInputInfoInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 

@@ -15,7 +15,7 @@ namespace AndroidX.Camera.Core.Impl {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='androidx.camera.core.impl']/interface[@name='RequestProcessor.Callback']"
 	[Register ("androidx/camera/core/impl/RequestProcessor$Callback", "", "AndroidX.Camera.Core.Impl.IRequestProcessorCallbackInvoker")]
-	public partial interface IRequestProcessorCallback : IJavaObject {
+	public partial interface IRequestProcessorCallback : IJavaObject, IJavaPeerable {
 		/// <summary>
 		/// Peer-member table for the Java callback interface. Every default method below resolves
 		/// its Java method here by the name-plus-descriptor string in __id, so those descriptors

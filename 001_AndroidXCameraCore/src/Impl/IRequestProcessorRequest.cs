@@ -21,7 +21,7 @@ namespace AndroidX.Camera.Core.Impl {
 	/// <since version="1.0.0.0" />
 	// Metadata.xml XPath interface reference: path="/api/package[@name='androidx.camera.core.impl']/interface[@name='RequestProcessor.Request']"
 	[Register ("androidx/camera/core/impl/RequestProcessor$Request", "", "AndroidX.Camera.Core.Impl.IRequestProcessorRequestInvoker")]
-	public partial interface IRequestProcessorRequest : IJavaObject {
+	public partial interface IRequestProcessorRequest : IJavaObject, IDisposable, IJavaPeerable {
 
 		/// <summary>
 		/// <para>The parameters to apply to this frame. </para>

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace AndroidX.Camera.Core.Impl
 {
 	[global::Android.Runtime.Register ("androidx/camera/core/impl/UseCaseConfig$Builder", DoNotGenerateAcw = true)]
-	internal class IUseCaseConfigBuilderInvoker : global::Java.Lang.Object, global::AndroidX.Camera.Core.Impl.IUseCaseConfigBuilder, global::AndroidX.Camera.Core.Impl.IExtendableBuilder, global::AndroidX.Camera.Core.Internal.ITargetConfigBuilder {
+	internal class IUseCaseConfigBuilderInvoker : global::Java.Lang.Object, global::AndroidX.Camera.Core.Impl.IUseCaseConfigBuilder, global::AndroidX.Camera.Core.IExtendableBuilder, global::AndroidX.Camera.Core.Internal.ITargetConfigBuilder {
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("androidx/camera/core/impl/UseCaseConfig$Builder", typeof (IUseCaseConfigBuilderInvoker));
 
 		static IntPtr java_class_ref {

@@ -6,7 +6,7 @@ namespace AndroidX.Camera.Core.Internal;
 
 [global::Android.Runtime.Register ("androidx/camera/core/internal/TargetConfig", "", "AndroidX.Camera.Core.Internal.ITargetConfigInvoker")]
 [Java.Interop.JavaTypeParameters (new string [] {"T"})]
-public interface ITargetConfig : global::AndroidX.Camera.Core.Impl.IReadableConfig
+public unsafe interface ITargetConfig : global::AndroidX.Camera.Core.Impl.IReadableConfig
 {
 	private static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/camera/core/internal/TargetConfig", typeof (ITargetConfig), true);
 

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace AndroidX.Camera.Core.Processing {
     // Metadata.xml XPath interface reference: path="/api/package[@name='androidx.camera.core.processing']/interface[@name='SurfaceProcessorInternal']"
     [Register ("androidx/camera/core/processing/SurfaceProcessorInternal", "", "AndroidX.Camera.Core.Processing.ISurfaceProcessorInternalInvoker")]
-    public partial interface ISurfaceProcessorInternal : global::AndroidX.Camera.Core.Processing.ISurfaceProcessor {
+    public partial interface ISurfaceProcessorInternal : global::AndroidX.Camera.Core.ISurfaceProcessor, IJavaPeerable {
         private static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/camera/core/processing/SurfaceProcessorInternal", typeof (ISurfaceProcessorInternal), true);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='androidx.camera.core.processing']/interface[@name='SurfaceProcessorInternal']/method[@name='release' and count(parameter)=0]"
