@@ -6,7 +6,6 @@
 // back are made through the binding's own (IntPtr, JniHandleOwnership) constructor or its
 // *Invoker class.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -156,9 +155,11 @@ namespace Android.Runtime
 			lock (gate) {
 				if (fields.TryGetValue (key, out var value))
 					return value;
-				Record (new JniCall (javaClass, name, type, Array.Empty<object?> ()));
-				return fields [key] = Result (type, IntPtr.Zero) is IntPtr h ? h : IntPtr.Zero;
 			}
+			Record (new JniCall (javaClass, name, type, Array.Empty<object?> ()));
+			var handle = Result (type, IntPtr.Zero) is IntPtr h ? h : IntPtr.Zero;
+			lock (gate)
+				return fields.TryAdd (key, handle) ? handle : fields [key];
 		}
 
 		internal static void SetField (string javaClass, string encodedMember, IntPtr self, IntPtr value)
