@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Maui.Controls;
 using DraroDor.Services;
 using Plugin.FirebasePushNotifications;
@@ -26,7 +27,7 @@ namespace SydaVo
             // Publish a message on OnResume.
             // Note that this SpecialOnResumeKeyValue could be anything.
 
-            MessagingCenter.Send(this, "SpecialOnResumeKeyValue");
+            WeakReferenceMessenger.Default.Send(this, "SpecialOnResumeKeyValue");
         }
     }
 }

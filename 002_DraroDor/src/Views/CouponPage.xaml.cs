@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Messaging;
 using DraroDor.Models;
 using DraroDor.Services;
 using System;
@@ -37,7 +38,7 @@ namespace DraroDor.Views
                 var ok = await Shell.Current.DisplayAlert("Attenzione", "Login necessario per accedere a questa sezione.", "Si", "No");
                 
                 await Shell.Current.GoToAsync("//Home"); 
-                if(ok)MessagingCenter.Send(this, "LoginFromCoupon");
+                if(ok)WeakReferenceMessenger.Default.Send(this, "LoginFromCoupon");
             }
             else
             {

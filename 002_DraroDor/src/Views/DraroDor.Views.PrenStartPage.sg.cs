@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Messaging;
 #pragma warning disable
 using System;
 using System.Collections.Generic;
@@ -93,7 +94,7 @@ namespace DraroDor.Views
 
                 if (result)
                 {
-                    MessagingCenter.Send(this, "LoginFromCoupon");
+                    WeakReferenceMessenger.Default.Send(this, "LoginFromCoupon");
                 }
             }
             else if (await DataStore.CheckUserVerifiedAsync(DataStore.utente.idUtente))
@@ -313,7 +314,7 @@ namespace DraroDor.Views
 
         private async void DatePicker_DateSelected(object sender, DateChangedEventArgs e)
         {
-            await SelectedDate(e.NewDate);
+            await SelectedDate(e.NewDate.Value);
         }
 
         private void pckTurni_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Messaging;
 using CommunityToolkit.Maui.Views;
 using DraroDor.Models;
 using DraroDor.Services;
@@ -50,14 +51,14 @@ public partial class HomePage : ContentPage
 
         BindingContext = this;
 
-        MessagingCenter.Subscribe<SelfOrderFinePage, string>(this, "Hi", async (sender, arg) =>
-        {
+        WeakReferenceMessenger.Default.Register<Tuple<SelfOrderFinePage, string>, string>(this, "Hi", async (_, m) =>
+        { var (sender, arg) = m;
             await Navigation.PushAsync(new QRCodePage());
             await Navigation.PushAsync(new ListaOrdiniPage());
         });
 
-        MessagingCenter.Subscribe<LoginPage, bool>(this, "LoggedIn", async (sender, arg) =>
-        {
+        WeakReferenceMessenger.Default.Register<Tuple<LoginPage, bool>, string>(this, "LoggedIn", async (_, m) =>
+        { var (sender, arg) = m;
             if (arg)
             {
                 if (DataStore.utente == null)
@@ -72,14 +73,14 @@ public partial class HomePage : ContentPage
             }
         });
 
-        MessagingCenter.Subscribe<LoginPage, Utenti_app>(this, "Registrati", async (sender, arg) =>
-        {
+        WeakReferenceMessenger.Default.Register<Tuple<LoginPage, Utenti_app>, string>(this, "Registrati", async (_, m) =>
+        { var (sender, arg) = m;
             RegistrazioneViewModel registrazioneViewModel = new RegistrazioneViewModel(arg);
             await Navigation.PushAsync(new RegistrazionePage(registrazioneViewModel, true, false));
         });
 
-        MessagingCenter.Subscribe<RegistrazionePage, bool>(this, "RegistrazioneOk", async (sender, arg) =>
-        {
+        WeakReferenceMessenger.Default.Register<Tuple<RegistrazionePage, bool>, string>(this, "RegistrazioneOk", async (_, m) =>
+        { var (sender, arg) = m;
             if (!arg)
             {
                 if (DataStore.utente == null)
@@ -91,28 +92,28 @@ public partial class HomePage : ContentPage
             }
         });
 
-        MessagingCenter.Subscribe<QRCodePage, bool>(this, "Logout", (sender, arg) =>
-        {
+        WeakReferenceMessenger.Default.Register<Tuple<QRCodePage, bool>, string>(this, "Logout", (_, m) =>
+        { var (sender, arg) = m;
             caricato = 0;
             IsBusy = true;
         });
 
-        MessagingCenter.Subscribe<CouponPage>(this, "LoginFromCoupon", async (sender) =>
+        WeakReferenceMessenger.Default.Register<CouponPage, string>(this, "LoginFromCoupon", async (_, sender) =>
         {
             await Navigation.PushAsync(new LoginPage());
         });
 
-        MessagingCenter.Subscribe<PrenStartPage>(this, "LoginFromCoupon", async (sender) =>
+        WeakReferenceMessenger.Default.Register<PrenStartPage, string>(this, "LoginFromCoupon", async (_, sender) =>
         {
             await Navigation.PushAsync(new LoginPage());
         });
 
-        MessagingCenter.Subscribe<SelfOrderStartPage>(this, "LoginFromCoupon", async (sender) =>
+        WeakReferenceMessenger.Default.Register<SelfOrderStartPage, string>(this, "LoginFromCoupon", async (_, sender) =>
         {
             await Navigation.PushAsync(new LoginPage());
         });
 
-        MessagingCenter.Subscribe<SydaVo.App>(this, "SpecialOnResumeKeyValue", (app) =>
+        WeakReferenceMessenger.Default.Register<SydaVo.App, string>(this, "SpecialOnResumeKeyValue", (_, app) =>
         {
 			check_fatto = false;
 			++caricato;

@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Messaging;
 using DraroDor.Models;
 using DraroDor.Services;
 using Plugin.GoogleClient.MAUI;
@@ -84,7 +85,7 @@ namespace DraroDor.Views
                     await Navigation.PopToRootAsync();
 
                     var message = true;
-                    MessagingCenter.Send(this, "LoggedIn", message);
+                    WeakReferenceMessenger.Default.Send(Tuple.Create(this, message), "LoggedIn");
                 }
                 else
                 {
@@ -182,7 +183,7 @@ namespace DraroDor.Views
                     await Navigation.PopToRootAsync();
 
                     var message = true;
-                    MessagingCenter.Send(this, "LoggedIn", message);
+                    WeakReferenceMessenger.Default.Send(Tuple.Create(this, message), "LoggedIn");
                 }
                 else
                 {
@@ -199,7 +200,7 @@ namespace DraroDor.Views
                     }
                     await Navigation.PopToRootAsync();
 
-                    MessagingCenter.Send(this, "Registrati", ut);
+                    WeakReferenceMessenger.Default.Send(Tuple.Create(this, ut), "Registrati");
                 }
             }
             else

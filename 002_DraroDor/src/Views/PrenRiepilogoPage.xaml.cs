@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Messaging;
 using System.Runtime.CompilerServices;
 using Plugin.FirebasePushNotifications;
 using DraroDor.Models;
@@ -44,8 +45,8 @@ public partial class PrenRiepilogoPage : ContentPage
         txtNome.Text = "Nome: " + DataStore.utente.Nome + " " + DataStore.utente.Cognome;
         txtMail.Text = "Mail: " + DataStore.utente.Mail;
         txtTelefono.Text = "Telefono: " + DataStore.utente.Telefono;
-        MessagingCenter.Subscribe<ScegliCouponPage, Coupon>(this, "Hi", (sender, arg) =>
-        {
+        WeakReferenceMessenger.Default.Register<Tuple<ScegliCouponPage, Coupon>, string>(this, "Hi", (_, m) =>
+        { var (sender, arg) = m;
             Coupon = arg;
             lblCoupon.IsVisible = true;
         });

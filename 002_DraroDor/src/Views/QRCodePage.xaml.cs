@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using DraroDor.Services;
@@ -62,7 +63,7 @@ namespace DraroDor.Views
             {
                 await Navigation.PopAsync();
                 //Manda refresh a pag principale
-                MessagingCenter.Send(this, "Logout", true);
+                WeakReferenceMessenger.Default.Send(Tuple.Create(this, true), "Logout");
             }
         }
 

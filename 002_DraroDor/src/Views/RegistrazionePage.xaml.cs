@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Messaging;
 using System.Text.RegularExpressions;
 using DraroDor.Models;
 using DraroDor.ViewModels;
@@ -218,7 +219,7 @@ public partial class RegistrazionePage : ContentPage
             if (txtInfo.IsVisible != true)
             { 
             await Navigation.PopToRootAsync();
-            MessagingCenter.Send(this, "RegistrazioneOk", isEdit);
+            WeakReferenceMessenger.Default.Send(Tuple.Create(this, isEdit), "RegistrazioneOk");
             }
             else
             {

@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Messaging;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -242,7 +243,7 @@ namespace DraroDor.Views
             if (await DataStore.LogCouponUtenteAsync(id, idutente, false, true))
             {
                 await Navigation.PopAsync();
-                MessagingCenter.Send(this, "Hi", DataStore.coupon);
+                WeakReferenceMessenger.Default.Send(Tuple.Create(this, DataStore.coupon), "Hi");
             }
         }
     }

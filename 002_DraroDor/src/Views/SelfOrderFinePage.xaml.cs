@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Messaging;
 using System.Runtime.CompilerServices;
 using DraroDor.Models;
 using DraroDor.Services;
@@ -10,7 +11,7 @@ public partial class SelfOrderFinePage : ContentPage
     async void Button_Clicked(object sender, EventArgs e)
     {
         await Navigation.PopToRootAsync();
-        MessagingCenter.Send<SelfOrderFinePage, string>(this, "Hi", "John");
+        WeakReferenceMessenger.Default.Send(Tuple.Create(this, "John"), "Hi");
     }
     protected override bool OnBackButtonPressed()
     {

@@ -68,7 +68,7 @@ public partial class SelfOrderMenuCatPage : ContentPage
         else
         {
             lblBadge.Text = DataStore.carrello.Quantita.ToString();
-            foreach (var mstacklayout in scroll_view.Children)
+            foreach (var mstacklayout in ((IVisualTreeElement)scroll_view).GetVisualChildren())
             {
                 foreach (var contentview in ((StackLayout)mstacklayout).Children)
                 {

@@ -47,7 +47,7 @@ namespace DraroDor.Views
         private void ArticoloTapped(ContentView obj)
         {
 
-            Grid g = ((Grid)obj.Children[0]);
+            Grid g = ((Grid)((IVisualTreeElement)obj).GetVisualChildren()[0]);
             zmenu_articles_detail det = (zmenu_articles_detail)((ImageButton)g.Children[2]).CommandParameter;
             zmenu_articles art = (zmenu_articles)((ImageButton)g.Children[4]).CommandParameter;
 
@@ -75,7 +75,7 @@ namespace DraroDor.Views
         private void TrashTapped(ContentView obj)
         {
 
-            Grid g = ((Grid)obj.Children[0]);
+            Grid g = ((Grid)((IVisualTreeElement)obj).GetVisualChildren()[0]);
             zmenu_articles_detail det = (zmenu_articles_detail)((ImageButton)g.Children[2]).CommandParameter;
             zmenu_articles art = (zmenu_articles)((ImageButton)g.Children[4]).CommandParameter;
             DataStore.RemoveFromCarrello(art, det.id);

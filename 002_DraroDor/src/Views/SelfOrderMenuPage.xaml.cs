@@ -52,7 +52,7 @@ public partial class SelfOrderMenuPage : ContentPage
 
     async void ArticoloTapped(ContentView obj)
     {
-        Grid grid = (Grid)obj.Children[0];
+        Grid grid = (Grid)((IVisualTreeElement)obj).GetVisualChildren()[0];
         zmenu_articles articolo = (zmenu_articles)((ImageButton)grid.Children[2]).CommandParameter;
 
         if (articolo.detail.Count <= 1)
@@ -91,7 +91,7 @@ public partial class SelfOrderMenuPage : ContentPage
     void TrashTapped(ContentView obj)
     {
 
-        Grid grid = (Grid)obj.Children[0];
+        Grid grid = (Grid)((IVisualTreeElement)obj).GetVisualChildren()[0];
         zmenu_articles articolo = (zmenu_articles)((ImageButton)grid.Children[2]).CommandParameter;
         int CarFull = DataStore.RemoveFromCarrello(articolo, articolo.detail[0].id);
 
@@ -139,7 +139,7 @@ public partial class SelfOrderMenuPage : ContentPage
         else
         {
 
-            foreach (StackLayout layout in scroll_view.Children)
+            foreach (StackLayout layout in ((IVisualTreeElement)scroll_view).GetVisualChildren())
             {
                 foreach (var view in layout.Children)
                 {

@@ -1,6 +1,6 @@
+using CommunityToolkit.Mvvm.Messaging;
 using BarcodeScanning;
 using CommunityToolkit.Maui.Views;
-using DraroDor.Library;
 using DraroDor.Models;
 using DraroDor.Services;
 using Sentry;
@@ -41,7 +41,7 @@ public partial class SelfOrderStartPage : ContentPage
             var ok = await Shell.Current.DisplayAlert("Attenzione", "Login necessario per accedere a questa sezione.", "Si", "No");
             await Shell.Current.GoToAsync("//Home");
             if (ok)
-                MessagingCenter.Send(this, "LoginFromCoupon");
+                WeakReferenceMessenger.Default.Send(this, "LoginFromCoupon");
         }
         else
         {   //controllo Mail verificata
