@@ -34,6 +34,7 @@ namespace SydaVo
         readonly UiLoop loop = new UiLoop();
         readonly List<(string Text, Action<string> Type, Action Press)> shown = new();
         MauiApp mauiApp;
+        IMauiContext context;
         Page appeared;
         (string Text, Action<string> Answer)? pending;
 
@@ -52,7 +53,9 @@ namespace SydaVo
                 host.mauiApp = MauiProgram.CreateMauiApp();
                 host.App = new App();
                 var window = ((IApplication)host.App).CreateWindow(null) as Window;
-                window.Handler = new HostHandler(new MauiContext(host));
+                host.context = new MauiContext(host);
+                window.Handler = new HostHandler(host.context);
+                window.Page.Handler = new HostHandler(host.context);
             }).GetAwaiter().GetResult();
             host.Settle();
             return host;
@@ -132,6 +135,7 @@ namespace SydaVo
                     {
                         appeared?.SendDisappearing();
                         appeared = page;
+                        page.Handler ??= new HostHandler(context);
                         page.SendAppearing();
                     }
                 }).Wait();
@@ -152,7 +156,7 @@ namespace SydaVo
             else
             {
                 foreach (var item in page.ToolbarItems)
-                    Add(text, 1, "toolbar \"" + (item.Text ?? page.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).FirstOrDefault(f => f.GetValue(page) == item)?.Name) + "\"", null, ((IMenuItemController)item).Activate);
+                    Add(text, 1, "toolbar \"" + (!string.IsNullOrEmpty(item.Text) ? item.Text : page.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).FirstOrDefault(f => f.GetValue(page) == item)?.Name) + "\"", null, ((IMenuItemController)item).Activate);
                 Walk(page, text, 1);
             }
             return text.ToString();
@@ -253,7 +257,7 @@ namespace SydaVo
         public object GetKeyedService(Type serviceType, object serviceKey) => serviceKey switch
         {
             "Microsoft.Maui.Controls.DisplayAlert" => new Func<Page, AlertArguments, Task<bool>>((_, a) =>
-                Ask(a.Title + ": " + a.Message + " [" + a.Accept + (a.Cancel == null ? "" : " / " + a.Cancel) + "]", t => t == "yes" || t == a.Accept)),
+                Ask(a.Title + ": " + a.Message + " [" + string.Join(" / ", new[] { a.Accept, a.Cancel }.Where(b => b != null)) + "]", t => t == "yes" || t == a.Accept)),
             "Microsoft.Maui.Controls.DisplayActionSheet" => new Func<Page, ActionSheetArguments, Task<string>>((_, a) =>
                 Ask(a.Title + " [" + string.Join(" / ", a.Buttons.Append(a.Cancel)) + "]", t => t == "-" ? a.Cancel : t)),
             "Microsoft.Maui.Controls.DisplayPrompt" => new Func<Page, PromptArguments, Task<string>>((_, a) =>
@@ -264,10 +268,15 @@ namespace SydaVo
         public object GetRequiredKeyedService(Type serviceType, object serviceKey) =>
             GetKeyedService(serviceType, serviceKey) ?? throw new InvalidOperationException("No service " + serviceType);
 
-        sealed class HostHandler(IMauiContext context) : IElementHandler
+        sealed class HostHandler(IMauiContext context) : IViewHandler
         {
             public object PlatformView => null;
+            public object ContainerView => null;
+            public bool HasContainer { get; set; }
             public IElement VirtualView { get; private set; }
+            IView IViewHandler.VirtualView => VirtualView as IView;
+            public Size GetDesiredSize(double widthConstraint, double heightConstraint) => Size.Zero;
+            public void PlatformArrange(Rect frame) { }
             public IMauiContext MauiContext { get; private set; } = context;
             public void SetMauiContext(IMauiContext mauiContext) => MauiContext = mauiContext;
             public void SetVirtualView(IElement view) => VirtualView = view;
