@@ -41,7 +41,8 @@ namespace SydaVo
         public App App { get; private set; }
         public List<string> Opened { get; } = new();
 
-        public static ConsoleHost Start()
+        // ready runs on the UI thread once App is made, before its window shows (tests hand in their data service there)
+        public static ConsoleHost Start(Action ready = null)
         {
             var host = new ConsoleHost();
             host.loop.Invoke(() =>
@@ -52,6 +53,7 @@ namespace SydaVo
                 SetDefault(typeof(Connectivity), new HostConnectivity(), "SetCurrent");
                 host.mauiApp = MauiProgram.CreateMauiApp();
                 host.App = new App();
+                ready?.Invoke();
                 var window = ((IApplication)host.App).CreateWindow(null) as Window;
                 host.context = new MauiContext(host);
                 window.Handler = new HostHandler(host.context);
@@ -87,6 +89,8 @@ namespace SydaVo
         }
 
         public string Show() => loop.Invoke(List).Result;
+
+        public void Invoke(Action action) => loop.Invoke(action).GetAwaiter().GetResult();
 
         // Waits until the condition on what the page shows holds (tests and scripts).
         public bool WaitFor(Func<string, bool> condition, int milliseconds = 10000)
