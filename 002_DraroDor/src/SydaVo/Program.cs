@@ -84,7 +84,7 @@ namespace SydaVo
             {
                 result = "error: " + e.InnerException.Message;
             }
-            Settle();
+            Settle(parts[0] != "show");
             return parts[0] == "show" ? result : result + Show();
         }
 
@@ -125,9 +125,11 @@ namespace SydaVo
             }
         }
 
-        void Settle()
+        // Lets what the command started run out: until the app's own work has been quiet for a while
+        void Settle(bool waitQuiet = true)
         {
             var end = DateTime.UtcNow.AddSeconds(5);
+            var start = DateTime.UtcNow;
             do
             {
                 Thread.Sleep(100);
@@ -143,8 +145,10 @@ namespace SydaVo
                         page.SendAppearing();
                     }
                 }).Wait();
-            } while ((loop.Busy || DateTime.UtcNow - loop.LastWork < TimeSpan.FromMilliseconds(300)) && DateTime.UtcNow < end);
+            } while (waitQuiet && (loop.Busy || DateTime.UtcNow - Max(loop.LastWork, start) < TimeSpan.FromMilliseconds(300)) && DateTime.UtcNow < end);
         }
+
+        static DateTime Max(DateTime a, DateTime b) => a > b ? a : b;
 
         string List()
         {
@@ -191,7 +195,7 @@ namespace SydaVo
                     Add(text, depth, "editor: " + editor.Text, t => editor.Text = t, null);
                     break;
                 case Button button:
-                    Add(text, depth, "button \"" + button.Text + "\"" + (button.IsEnabled ? "" : " (disabled)"), null, button.SendClicked);
+                    Add(text, depth, "button \"" + button.Text + "\"" + (button.IsEnabled ? "" : " (disabled)"), null, () => { if (button.IsEnabled) button.SendClicked(); });
                     break;
                 case ImageButton imageButton:
                     Add(text, depth, "image button", null, imageButton.SendClicked);
@@ -317,7 +321,7 @@ namespace SydaVo
     // The UI thread: runs posted work one at a time, as a platform's main loop does.
     sealed class UiLoop : SynchronizationContext, IDispatcher, IDispatcherProvider
     {
-        readonly BlockingCollection<Action> queue = new();
+        readonly BlockingCollection<(Action Work, bool App)> queue = new();
         readonly Thread thread;
         int running;
 
@@ -326,18 +330,19 @@ namespace SydaVo
             thread = new Thread(() =>
             {
                 SetSynchronizationContext(this);
-                foreach (var work in queue.GetConsumingEnumerable())
+                foreach (var (work, app) in queue.GetConsumingEnumerable())
                 {
                     Interlocked.Increment(ref running);
                     try { work(); }
                     catch (Exception e) { Console.WriteLine("error: " + e.Message); }
-                    LastWork = DateTime.UtcNow;
+                    if (app) LastWork = DateTime.UtcNow;
                     Interlocked.Decrement(ref running);
                 }
             }) { IsBackground = true, Name = "UI" };
             thread.Start();
         }
 
+        // when the app's own work (not the host's) last ran
         public DateTime LastWork { get; private set; } = DateTime.UtcNow;
         public bool Busy => queue.Count > 0 || running > 0;
         public bool IsDispatchRequired => Thread.CurrentThread != thread;
@@ -345,14 +350,14 @@ namespace SydaVo
         public Task<T> Invoke<T>(Func<T> work)
         {
             var done = new TaskCompletionSource<T>();
-            queue.Add(() => { try { done.SetResult(work()); } catch (Exception e) { done.SetException(e); } });
+            queue.Add((() => { try { done.SetResult(work()); } catch (Exception e) { done.SetException(e); } }, false));
             return done.Task;
         }
 
         public Task Invoke(Action work) => Invoke(() => { work(); return true; });
-        public override void Post(SendOrPostCallback callback, object state) => queue.Add(() => callback(state));
+        public override void Post(SendOrPostCallback callback, object state) => queue.Add((() => callback(state), true));
         public override void Send(SendOrPostCallback callback, object state) { if (IsDispatchRequired) Invoke(() => callback(state)).Wait(); else callback(state); }
-        public bool Dispatch(Action action) { queue.Add(action); return true; }
+        public bool Dispatch(Action action) { queue.Add((action, true)); return true; }
         public bool DispatchDelayed(TimeSpan delay, Action action) { Task.Delay(delay).ContinueWith(_ => Dispatch(action)); return true; }
         public IDispatcherTimer CreateTimer() => new LoopTimer(this);
         public IDispatcher GetForCurrentThread() => this;
