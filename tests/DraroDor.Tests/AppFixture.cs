@@ -56,7 +56,7 @@ public static class Ui
 			var number = trimmed.StartsWith ('[') ? int.Parse (trimmed [1..trimmed.IndexOf (']')]) : -1;
 			if (number >= 0 && (trimmed.EndsWith ("] tap") || trimmed.EndsWith ("] item")))
 				last = number;
-			if (trimmed.Contains (text))
+			if (trimmed.Contains (text) && Math.Max (number, last) >= 0)
 				return number >= 0 ? number : last;
 		}
 		throw new Xunit.Sdk.XunitException ("not shown: " + text + "\n" + Show ());

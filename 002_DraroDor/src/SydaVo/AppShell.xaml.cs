@@ -5,6 +5,9 @@ namespace SydaVo
         public AppShell()
         {
             InitializeComponent();
+            // pages that no page pushes: reached by their route
+            Routing.RegisterRoute(nameof(DraroDor.Views.NewsPage), typeof(DraroDor.Views.NewsPage));
+            Routing.RegisterRoute(nameof(DraroDor.Views.MenuDigitaleWebPage), typeof(DraroDor.Views.MenuDigitaleWebPage));
         }
     }
 }

@@ -9,6 +9,7 @@ using System.Text;
 using BarcodeScanning;
 using CommunityToolkit.Maui.Views;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.ApplicationModel.Communication;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Dispatching;
 
@@ -51,6 +52,10 @@ namespace SydaVo
                 SetDefault(typeof(Launcher), new HostLauncher(host));
                 SetDefault(typeof(SecureStorage), new HostSecureStorage());
                 SetDefault(typeof(Connectivity), new HostConnectivity(), "SetCurrent");
+                SetDefault(typeof(Preferences), new HostPreferences());
+                SetDefault(typeof(AppInfo), new HostDevice(), "SetCurrent");
+                SetDefault(typeof(DeviceInfo), new HostDevice(), "SetCurrent");
+                SetDefault(typeof(PhoneDialer), new HostLauncher(host));
                 host.mauiApp = MauiProgram.CreateMauiApp();
                 host.App = new App();
                 ready?.Invoke();
@@ -219,6 +224,9 @@ namespace SydaVo
                 case CameraView camera:
                     Add(text, depth, "camera " + (camera.CameraEnabled ? "on" : "off") + " (type a code to show it)", t => camera.ShowCode(t), null);
                     break;
+                case WebView web:
+                    text.Append(' ', depth * 2).AppendLine("web: " + (web.Source as UrlWebViewSource)?.Url);
+                    break;
                 case ZXing.Net.Maui.Controls.BarcodeGeneratorView barcode:
                     text.Append(' ', depth * 2).AppendLine("barcode: " + barcode.Value);
                     break;
@@ -293,8 +301,10 @@ namespace SydaVo
             public void DisconnectHandler() { }
         }
 
-        sealed class HostLauncher(ConsoleHost host) : ILauncher
+        sealed class HostLauncher(ConsoleHost host) : ILauncher, IPhoneDialer
         {
+            public bool IsSupported => true;
+            public void Open(string number) => OpenAsync(new Uri("tel:" + number));
             public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(true);
             public Task<bool> OpenAsync(Uri uri) { host.Opened.Add(uri.ToString()); Console.WriteLine("opened " + uri); return Task.FromResult(true); }
             public Task<bool> OpenAsync(OpenFileRequest request) => OpenAsync(new Uri(request.File.FullPath));
@@ -308,6 +318,38 @@ namespace SydaVo
             public Task SetAsync(string key, string value) { values[key] = value; return Task.CompletedTask; }
             public bool Remove(string key) => values.TryRemove(key, out _);
             public void RemoveAll() => values.Clear();
+        }
+
+        sealed class HostPreferences : IPreferences
+        {
+            readonly ConcurrentDictionary<string, object> values = new();
+            public bool ContainsKey(string key, string sharedName = null) => values.ContainsKey(sharedName + "/" + key);
+            public void Remove(string key, string sharedName = null) => values.TryRemove(sharedName + "/" + key, out _);
+            public void Clear(string sharedName = null) { foreach (var key in values.Keys.Where(k => k.StartsWith(sharedName + "/"))) values.TryRemove(key, out _); }
+            public void Set<T>(string key, T value, string sharedName = null) => values[sharedName + "/" + key] = value;
+            public T Get<T>(string key, T defaultValue, string sharedName = null) => values.TryGetValue(sharedName + "/" + key, out var v) ? (T)v : defaultValue;
+        }
+
+        // The app as installed on an Android phone: its version is the app assembly's
+        sealed class HostDevice : IAppInfo, IDeviceInfo
+        {
+            public string PackageName => "com.example.drarodor";
+            public string Name => "DraroDor";
+            public Version Version => typeof(App).Assembly.GetName().Version;
+            public string VersionString => Version.ToString(3);
+            public string BuildString => Version.Build.ToString();
+            public void ShowSettingsUI() { }
+            public AppTheme RequestedTheme => AppTheme.Light;
+            public AppPackagingModel PackagingModel => AppPackagingModel.Packaged;
+            public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
+            public string Model => "console";
+            public string Manufacturer => "console";
+            string IDeviceInfo.Name => "console";
+            string IDeviceInfo.VersionString => "14";
+            Version IDeviceInfo.Version => new Version(14, 0);
+            public DevicePlatform Platform => DevicePlatform.Android;
+            public DeviceIdiom Idiom => DeviceIdiom.Phone;
+            public DeviceType DeviceType => DeviceType.Virtual;
         }
 
         sealed class HostConnectivity : IConnectivity
