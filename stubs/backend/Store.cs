@@ -299,7 +299,7 @@ namespace DraroDor.Backend
             if (a == null || b == null || b.Riscattato)
                 return false;
             b.Riscattato = true;
-            a.Movimenti.Add(new MovimentiBuoni { Data_Operazione = DateTime.Now, Importo = b.Importo, Scontrino = "Buono " + idBuono });
+            a.Movimenti.Add(new MovimentiBuoni { Data_Operazione = DateTime.Now, Importo = b.Importo });
             var credito = a.Coupon.Find(x => x.Id_coupon == IdBuono);
             if (credito == null)
             {
