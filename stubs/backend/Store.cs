@@ -339,7 +339,7 @@ namespace DraroDor.Backend
                 var m = articoli.Find(x => x.id == art.id);
                 if (m == null)
                     return false;
-                var riga = new zmenu_articles { id = m.id, description_full = m.description_full, notes1 = art.notes1, notes2 = art.notes2, price = m.price };
+                var riga = new zmenu_articles { id = m.id, description_full = m.description_full, notes1 = m.notes1, notes2 = m.notes2, price = m.price };
                 foreach (var d in art.detail.Where(d => d.Quantita > 0))
                 {
                     var md = m.detail.Find(x => x.id == d.id);

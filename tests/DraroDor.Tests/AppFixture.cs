@@ -86,7 +86,8 @@ public static class Ui
 		Host.Invoke (() => {
 			while (Shell.Current.Navigation.ModalStack.Count > 0)
 				Shell.Current.Navigation.PopModalAsync (false);
-			Shell.Current.Navigation.PopToRootAsync (false);
+			foreach (var section in Shell.Current.Items.SelectMany (i => i.Items))
+				section.Navigation.PopToRootAsync (false);
 		});
 		if (mail != null)
 			Assert.True (AppFixture.Instance.DataStore.LoginUtenteAsync (mail, password, false).GetAwaiter ().GetResult ());

@@ -56,6 +56,11 @@ namespace SydaVo
                 SetDefault(typeof(AppInfo), new HostDevice(), "SetCurrent");
                 SetDefault(typeof(DeviceInfo), new HostDevice(), "SetCurrent");
                 SetDefault(typeof(PhoneDialer), new HostLauncher(host));
+                // A page pushed on the shell appears as soon as its parent is set, before MAUI passes the
+                // window down to it (a platform's navigation runs in another order): here an element that
+                // has not been handed a window yet is in the app's one window.
+                typeof(BindableProperty).GetField("<DefaultValueCreator>k__BackingField", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .SetValue(VisualElement.WindowProperty, (BindableProperty.CreateDefaultValueDelegate)(_ => host.App?.Windows.FirstOrDefault()));
                 host.mauiApp = MauiProgram.CreateMauiApp();
                 host.App = new App();
                 ready?.Invoke();

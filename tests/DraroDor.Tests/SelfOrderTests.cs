@@ -1,0 +1,62 @@
+using Xunit;
+
+namespace DraroDor.Tests;
+
+// Self order from the table's QR to the saved order, and the user's orders
+public class SelfOrderTests
+{
+	[Fact]
+	public void ATablesMenuFillsTheCartAndTheOrderIsSavedAndListedWithItsLines ()
+	{
+		var mail = AccountTests.NewUser ("tavolo@example.com");
+		var idUtente = AppFixture.Instance.Store.Utenti [^1].Utente.idUtente;
+		Ui.Home (mail, "Password1");
+		Ui.Go ("//SelfOrder");
+		Ui.WaitFor ("camera on");
+		Ui.Type ("camera", "21-445");
+		Ui.WaitFor ("page: SelfOrderMenuCatPage \"PIZZERIA - TAVOLO 445\"");
+		Ui.Press ("Pizze");
+		Ui.WaitFor ("page: SelfOrderMenuPage");
+		Ui.Press ("Focaccia");
+		Ui.Press ("Focaccia");
+		Assert.Contains ("2x", Ui.Show ());
+		Ui.Press ("Margherita");
+		Ui.WaitFor ("page: SelfOrderMenuDetailPage");
+		Ui.Press ("Maxi");
+		Ui.Back ();
+		Ui.Back ();
+		Ui.WaitFor ("3x");
+		Ui.Press ("toolbar");
+		Ui.WaitFor ("Totale: 17,00 €");
+		Ui.Press ("[0] image button");
+		Assert.Contains ("Totale: 13,00 €", Ui.Show ());
+		Ui.Type ("editor", "Senza sale");
+		Ui.Press ("Invia Ordine");
+		Assert.StartsWith ("alert: Metodo Pagamento: Come intendi pagare il tuo ordine?. [Contanti / Carte]", Ui.Show ());
+		Ui.Answer ("Contanti");
+		Ui.WaitFor ("page: SelfOrderFinePage");
+		var ordine = Assert.Single (AppFixture.Instance.Store.OrdiniUtente (idUtente));
+		Assert.Equal ((13.0, "Senza sale", "Contanti", 445), (ordine.Prezzo_tot, ordine.Note, ordine.Metodo_Pagamento, ordine.hall.table.id));
+
+		Ui.Press ("Vai ai tuoi ordini");
+		// the orders open on the home tab, where the user goes
+		AppFixture.Instance.Host.Invoke (() => Microsoft.Maui.Controls.Shell.Current.CurrentItem.CurrentItem = Microsoft.Maui.Controls.Shell.Current.CurrentItem.Items [0]);
+		Ui.WaitFor ("page: ListaOrdiniPage");
+		Ui.WaitFor ("Ordine del");
+		Ui.Press ("Ordine del");
+		Ui.WaitFor ("page: DettaglioOrdinePage");
+		var dettaglio = Ui.Show ();
+		Assert.Contains ("Maxi", dettaglio);
+		Assert.Contains ("Focaccia", dettaglio);
+		Assert.Contains ("Senza sale", dettaglio);
+	}
+
+	[Fact]
+	public void AnUnverifiedUserIsSentToVerifyTheMailBeforeOrdering ()
+	{
+		Ui.Home ("anna.bianchi@example.com", "Password2");
+		Ui.Go ("//SelfOrder");
+		Ui.WaitFor ("page: MailVerificationPage");
+		Assert.Contains ("anna.bianchi@example.com", Ui.Show ());
+	}
+}
