@@ -217,8 +217,8 @@ namespace SydaVo
                     Add(text, depth, "check " + (check.IsChecked ? "on" : "off"), t => check.IsChecked = t == "on", () => check.IsChecked = !check.IsChecked);
                     break;
                 case Picker picker:
-                    var items = picker.ItemsSource?.Cast<object>().Select(i => picker.ItemDisplayBinding == null ? i?.ToString() : i?.ToString()).ToList() ?? picker.Items.ToList();
-                    Add(text, depth, "picker \"" + picker.Title + "\": " + picker.SelectedItem + " (" + string.Join(" | ", items) + ")", t => picker.SelectedIndex = items.IndexOf(t), null);
+                    var items = picker.Items.ToList();
+                    Add(text, depth, "picker \"" + picker.Title + "\": " + (picker.SelectedIndex >= 0 && picker.SelectedIndex < items.Count ? items[picker.SelectedIndex] : "") + " (" + string.Join(" | ", items) + ")", t => picker.SelectedIndex = items.IndexOf(t), null);
                     break;
                 case DatePicker date:
                     Add(text, depth, "date " + date.Date?.ToString("yyyy-MM-dd"), t => date.Date = DateTime.Parse(t), null);
