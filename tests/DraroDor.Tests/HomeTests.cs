@@ -22,6 +22,24 @@ public class HomeTests
 	}
 
 	[Fact]
+	public void TheUsersQrOpensInItsPopupOnceTheRulesAreAccepted ()
+	{
+		Ui.Home ("mario.rossi@example.com", "Password1");
+		Ui.Press ("btnLogin");
+		Ui.WaitFor ("page: QRCodePage");
+		Ui.Back ();
+		Ui.Press ("btnQR");
+		Assert.StartsWith ("alert: Accetta il regolamento:", Ui.Show ());
+		Ui.Answer ("Non accetto");
+		Assert.DoesNotContain ("barcode", Ui.Show ());
+		Ui.Press ("btnQR");
+		Ui.Answer ("Accetto");
+		Assert.Contains ("barcode: 18041989001", Ui.Show ());
+		Ui.Press ("Chiudi");
+		Assert.Contains ("Escape room", Ui.Show ());
+	}
+
+	[Fact]
 	public void NotificationsListTheSentOnesAndReceivedOnesCountOnTheBadge ()
 	{
 		Ui.Home ();

@@ -174,7 +174,7 @@ namespace SydaVo
             else
             {
                 foreach (var item in page.ToolbarItems)
-                    Add(text, 1, "toolbar \"" + (!string.IsNullOrEmpty(item.Text) ? item.Text : page.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).FirstOrDefault(f => f.GetValue(page) == item)?.Name) + "\"", null, ((IMenuItemController)item).Activate);
+                    Add(text, 1, "toolbar \"" + (!string.IsNullOrEmpty(item.Text) ? item.Text : page.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).FirstOrDefault(f => f.GetValue(page) == item)?.Name) + "\"", null, () => { if (item.IsEnabled) ((IMenuItemController)item).Activate(); });
                 Walk(page, text, 1);
             }
             return text.ToString();
