@@ -1,7 +1,5 @@
 extern alias backend;
 using backend::DraroDor.Backend;
-using DraroDor.Views;
-using Microsoft.Maui.Controls;
 using Xunit;
 
 namespace DraroDor.Tests;
@@ -76,7 +74,7 @@ public class CouponTests
 		var mail = AccountTests.NewUser ("scanner@example.com");
 		Ui.Home (mail, "Password1");
 		Ui.Go ("//Coupon");
-		AppFixture.Instance.Host.Invoke (() => Shell.Current.Navigation.PushAsync (new ScanQrPage ()));
+		Ui.Go ("ScanQrPage");
 		Ui.WaitFor ("camera on");
 		Ui.Type ("camera", "NESSUN-COUPON");
 		Assert.StartsWith ("alert: Attenzione: Codice non valido", Ui.Show ());

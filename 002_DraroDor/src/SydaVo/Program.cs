@@ -118,7 +118,13 @@ namespace SydaVo
             switch (verb)
             {
                 case "show": return List();
-                case "go": Shell.Current.GoToAsync(rest); return "";
+                case "go":
+                    // a page that the screen reaches only through a device permission (the camera's) is opened by its name
+                    if (typeof(App).Assembly.GetType("DraroDor.Views." + rest) is { } page && page.GetConstructor(Type.EmptyTypes) != null)
+                        CurrentPage.Navigation.PushAsync((Page)Activator.CreateInstance(page));
+                    else
+                        Shell.Current.GoToAsync(rest);
+                    return "";
                 case "back": CurrentPage.Navigation.PopAsync(); return "";
                 case "answer":
                     if (pending == null) return "no alert is open\n";
