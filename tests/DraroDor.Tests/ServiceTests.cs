@@ -44,4 +44,22 @@ public class ServiceTests
 		Assert.Equal (2 * 9.0 + 6.5, ordine.Prezzo_tot);
 		Assert.Equal (new [] { 101 }, ordine.Articoli.Select (a => a.id));
 	}
+
+	[Fact]
+	public async Task CartNeverGoesBelowZeroAndDropsWhatWasTakenOut ()
+	{
+		var store = NewStore ();
+		Assert.True (await store.GetMenuAsync (21, 1));
+		var birra = store.menu_digitale.groups [1].articles [1];
+		Assert.Equal (0, store.RemoveFromCarrello (birra, 1));
+		Assert.Equal (0, store.AddToCarrello (birra, 99));
+		Assert.Equal (1, store.AddToCarrello (birra, 2));
+		Assert.Equal (0, store.RemoveFromCarrello (birra, 2));
+		Assert.Equal (0, store.RemoveFromCarrello (birra, 2));
+		Assert.Equal (0, birra.detail [1].Quantita);
+		Assert.Single (store.carrello.Articoli);
+		store.RefreshCarrello ();
+		Assert.Empty (store.carrello.Articoli);
+		Assert.False (await store.GetMenuAsync (21, 99));
+	}
 }

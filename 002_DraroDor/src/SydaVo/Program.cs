@@ -125,7 +125,12 @@ namespace SydaVo
                     else
                         Shell.Current.GoToAsync(rest);
                     return "";
-                case "back": CurrentPage.Navigation.PopAsync(); return "";
+                case "back":
+                    if (Shell.Current.Navigation.ModalStack.LastOrDefault() is { } modal && modal == CurrentPage)
+                        Shell.Current.Navigation.PopModalAsync();
+                    else
+                        CurrentPage.Navigation.PopAsync();
+                    return "";
                 case "answer":
                     if (pending == null) return "no alert is open\n";
                     var answer = pending.Value.Answer;
