@@ -2,7 +2,6 @@
 // on 127.0.0.1 serving every endpoint that DraroDor.Services.AzureDataStore calls, under the path of
 // App.AzureBackendUrl (/api/prenotazioni), on in-memory data seeded from data.json (see Store.cs).
 // Start: dotnet run --project stubs/backend -- --urls http://127.0.0.1:5080
-using System.Text.Json;
 using DraroDor.Models;
 using Microsoft.AspNetCore.Http.Json;
 

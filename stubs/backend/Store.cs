@@ -3,6 +3,7 @@
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
+using System.Xml.Linq;
 using DraroDor.Models;
 
 namespace DraroDor.Backend
@@ -218,16 +219,16 @@ namespace DraroDor.Backend
 
         public string Rss(string link)
         {
-            var channel = new System.Xml.Linq.XElement("channel",
-                new System.Xml.Linq.XElement("title", "Eventi e Promozioni"),
-                new System.Xml.Linq.XElement("link", link),
-                new System.Xml.Linq.XElement("description", "Notizie"),
-                News.OrderByDescending(n => n.PublishDate).Select(n => new System.Xml.Linq.XElement("item",
-                    new System.Xml.Linq.XElement("title", n.Titolo),
-                    new System.Xml.Linq.XElement("description", n.Messaggio),
-                    new System.Xml.Linq.XElement("link", n.FeedUrl),
-                    new System.Xml.Linq.XElement("pubDate", n.PublishDate.ToUniversalTime().ToString("r")))));
-            return new System.Xml.Linq.XElement("rss", new System.Xml.Linq.XAttribute("version", "2.0"), channel).ToString();
+            var channel = new XElement("channel",
+                new XElement("title", "Eventi e Promozioni"),
+                new XElement("link", link),
+                new XElement("description", "Notizie"),
+                News.OrderByDescending(n => n.PublishDate).Select(n => new XElement("item",
+                    new XElement("title", n.Titolo),
+                    new XElement("description", n.Messaggio),
+                    new XElement("link", n.FeedUrl),
+                    new XElement("pubDate", n.PublishDate.ToUniversalTime().ToString("r")))));
+            return new XElement("rss", new XAttribute("version", "2.0"), channel).ToString();
         }
         #endregion
 
@@ -367,8 +368,11 @@ namespace DraroDor.Backend
         IEnumerable<Prenotazioni_Ristorante> Prenotate(DateTime data, int idSala) =>
             Prenotazioni.Select(p => p.prenotazione).Where(p => p.Data.Date == data.Date && p.idSala == idSala && p.Stato != "Annullata");
 
-        bool GiaPrenotato(int id, DateTime data) =>
-            Prenotazioni.Any(p => p.utente?.Email == Find(id)?.Utente.Mail && p.prenotazione.Data.Date == data.Date);
+        bool GiaPrenotato(int id, DateTime data)
+        {
+            var mail = Find(id)?.Utente.Mail;
+            return Prenotazioni.Any(p => p.utente?.Email == mail && p.prenotazione.Data.Date == data.Date);
+        }
 
         // The rules of a date for each hall; null when the user has a booking on that date already
         public Regole Regole(DateTime data, int id)

@@ -35,13 +35,7 @@ namespace DraroDor.Services
             client = new HttpClient(handler) { BaseAddress = new Uri(SydaVo.App.AzureBackendUrl.TrimEnd('/') + "/") };
         }
 
-        async Task<T> GetAsync<T>(string path)
-        {
-            var response = await client.GetAsync(path);
-            if (!response.IsSuccessStatusCode)
-                return default;
-            return await response.Content.ReadFromJsonAsync<T>(json);
-        }
+        Task<T> GetAsync<T>(string path) => SendAsync<T>(HttpMethod.Get, path);
 
         async Task<T> SendAsync<T>(HttpMethod method, string path, object body = null)
         {

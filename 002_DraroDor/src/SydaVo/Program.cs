@@ -33,7 +33,7 @@ namespace SydaVo
         public const string Help = "commands: show | type N TEXT | press N | go ROUTE | back | answer TEXT (yes/no, a button, a text, - to cancel) | quit";
 
         readonly UiLoop loop = new UiLoop();
-        readonly List<(string Text, Action<string> Type, Action Press)> shown = new();
+        readonly List<(Action<string> Type, Action Press)> shown = new();
         MauiApp mauiApp;
         IMauiContext context;
         Page appeared;
@@ -191,10 +191,13 @@ namespace SydaVo
             return text.ToString();
         }
 
+        static void Line(StringBuilder text, int depth, string line) => text.Append(' ', depth * 2).AppendLine(line);
+
+        // a line the user can type into or press, numbered
         void Add(StringBuilder text, int depth, string line, Action<string> type, Action press)
         {
-            text.Append(' ', depth * 2).AppendLine("[" + shown.Count + "] " + line);
-            shown.Add((line, type, press));
+            Line(text, depth, "[" + shown.Count + "] " + line);
+            shown.Add((type, press));
         }
 
         void Walk(Element element, StringBuilder text, int depth)
@@ -207,7 +210,7 @@ namespace SydaVo
             {
                 case Label label:
                     var value = label.FormattedText?.ToString() ?? label.Text;
-                    if (!string.IsNullOrEmpty(value)) text.Append(' ', depth * 2).AppendLine(value);
+                    if (!string.IsNullOrEmpty(value)) Line(text, depth, value);
                     break;
                 case Entry entry:
                     Add(text, depth, "entry \"" + entry.Placeholder + "\": " + entry.Text, t => entry.Text = t, () => entry.SendCompleted());
@@ -241,10 +244,10 @@ namespace SydaVo
                     Add(text, depth, "camera " + (camera.CameraEnabled ? "on" : "off") + " (type a code to show it)", t => camera.ShowCode(t), null);
                     break;
                 case WebView web:
-                    text.Append(' ', depth * 2).AppendLine("web: " + (web.Source as UrlWebViewSource)?.Url);
+                    Line(text, depth, "web: " + (web.Source as UrlWebViewSource)?.Url);
                     break;
                 case ZXing.Net.Maui.Controls.BarcodeGeneratorView barcode:
-                    text.Append(' ', depth * 2).AppendLine("barcode: " + barcode.Value);
+                    Line(text, depth, "barcode: " + barcode.Value);
                     break;
                 case ItemsView itemsView:
                     WalkItems(itemsView.ItemsSource, itemsView.ItemTemplate, text, depth, item => itemsView is SelectableItemsView s ? () => s.SelectedItem = item : null);
