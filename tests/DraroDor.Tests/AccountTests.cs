@@ -40,6 +40,27 @@ public class AccountTests
 	}
 
 	[Fact]
+	public void GoogleSignInOpensAKnownUsersPageOrANewUsersFormFilledFromTheAccount ()
+	{
+		Ui.Home ();
+		AppFixture.Instance.Host.Run ("google mario.rossi@example.com Mario Rossi");
+		Ui.Press ("btnLogin");
+		Ui.Press ("Accedi con Google");
+		Ui.WaitFor ("page: QRCodePage");
+		Assert.Equal ("mario.rossi@example.com", AppFixture.Instance.DataStore.utente.Mail);
+
+		Ui.Home ();
+		AppFixture.Instance.Host.Run ("google sara.neri@example.com Sara Neri");
+		Ui.Press ("btnLogin");
+		Ui.Press ("Accedi con Google");
+		Ui.WaitFor ("page: RegistrazionePage \"Nuovo utente\"");
+		var page = Ui.Show ();
+		Assert.Contains (": sara.neri@example.com", page);
+		Assert.Contains (": Sara", page);
+		Assert.Contains (": Neri", page);
+	}
+
+	[Fact]
 	public void PasswordRecoveryMailsANewPasswordThatLogsIn ()
 	{
 		var mail = NewUser ("recupero@example.com");
@@ -67,6 +88,10 @@ public class AccountTests
 		Ui.Press ("btnLogin");
 		Ui.Press ("Registrati con la mail");
 		Ui.WaitFor ("page: RegistrazionePage");
+		Ui.Press ("toolbar");
+		Ui.Answer ("Si");
+		Assert.StartsWith ("alert: Attenzione: Ops c'è stato un errore", Ui.Show ());
+		Ui.Answer ("Ok");
 		Ui.Type ("Mail*", "mario.rossi@example.com");
 		Ui.Press ("switch off");
 		Assert.StartsWith ("alert: Attenzione: La Mail inserita è già stata utilizzata", Ui.Show ());
@@ -104,7 +129,7 @@ public class AccountTests
 	}
 
 	[Fact]
-	public void PasswordChangeChecksTheOldPasswordAndTheNewOneLogsIn ()
+	public void PasswordChangeChecksTheOldPasswordAndTheNewOneIsTheOldOneOfTheNextChange ()
 	{
 		var mail = NewUser ("cambio@example.com");
 		Ui.Home (mail, "Password1");
@@ -122,6 +147,16 @@ public class AccountTests
 		Assert.StartsWith ("alert: Complimenti: Password modificata con successo.", Ui.Show ());
 		Ui.Answer ("Ok");
 		Assert.NotNull (Store.Login (mail, Store.Hash ("Nuova1234")));
+		Ui.WaitFor ("page: QRCodePage");
+		Ui.Press ("Cambia Password");
+		Ui.WaitFor ("page: CambiaPasswordPage");
+		Ui.Type ("Vecchia Password*", "Nuova1234");
+		Ui.Type ("Nuova Password*", "Altra5678");
+		Ui.Type ("Ripeti Password*", "Altra5678");
+		Ui.Press ("Conferma");
+		Assert.StartsWith ("alert: Complimenti: Password modificata con successo.", Ui.Show ());
+		Ui.Answer ("Ok");
+		Assert.NotNull (Store.Login (mail, Store.Hash ("Altra5678")));
 	}
 
 	[Fact]

@@ -55,12 +55,13 @@ public class HomeTests
 		Ui.WaitFor ("page: NotificationListPage");
 		var page = Ui.Show ();
 		Assert.Contains ("Menu di Natale", page);
+		Assert.Contains ("15 dicembre 2026 12:00", page);
 		Assert.DoesNotContain ("Bozza", page);
 		Ui.Press ("Serata karaoke");
 		Assert.Equal ("https://www.resort.example/", Opened [^1]);
 
-		AppFixture.Instance.Host.Invoke (() => PushService.Device.Receive (new Dictionary<string, object> { ["title"] = "Nuova" }));
-		Assert.Equal (1u, ((CommunityToolkit.Maui.ApplicationModel.Badge) CommunityToolkit.Maui.ApplicationModel.Badge.Default).Count);
+		Assert.StartsWith ("badge 1\n", AppFixture.Instance.Host.Run ("push Nuova"));
+		Assert.StartsWith ("badge 2\n", AppFixture.Instance.Host.Run ("push Altra"));
 	}
 
 	[Fact]
@@ -90,6 +91,11 @@ public class HomeTests
 		Assert.Contains ("Escape room", page);
 		Assert.DoesNotContain ("[9] item", page);
 		Ui.Press ("Escape room");
+		Assert.Equal ("https://www.sunvale-park.example/docs/Regolamenti/1.pdf", Opened [^1]);
+		Ui.Back ();
+		Ui.Press ("REGOLAMENTI E PRIVACY");
+		Ui.WaitFor ("Bowling");
+		Ui.Press ("Bowling");
 		Assert.Equal ("https://www.sunvale-park.example/docs/Regolamenti/2.pdf", Opened [^1]);
 	}
 

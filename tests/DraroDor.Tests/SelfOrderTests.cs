@@ -38,12 +38,26 @@ public class SelfOrderTests
 		var ordine = Assert.Single (AppFixture.Instance.Store.OrdiniUtente (idUtente));
 		Assert.Equal ((13.0, "Senza sale", "Contanti", 445), (ordine.Prezzo_tot, ordine.Note, ordine.Metodo_Pagamento, ordine.hall.table.id));
 
+		// the next order starts from an empty cart
+		Ui.Back ();
+		Ui.Back ();
+		Ui.WaitFor ("page: SelfOrderMenuCatPage");
+		Ui.Press ("Pizze");
+		Ui.Press ("Focaccia");
+		Ui.Press ("Focaccia");
+		Ui.Press ("toolbar");
+		Ui.WaitFor ("Totale: 8,00 €");
+		Ui.Press ("Invia Ordine");
+		Ui.Answer ("Contanti");
+		Ui.WaitFor ("page: SelfOrderFinePage");
+		Assert.Equal (8.0, AppFixture.Instance.Store.OrdiniUtente (idUtente) [0].Prezzo_tot);
+
 		Ui.Press ("Vai ai tuoi ordini");
 		// the orders open on the home tab, where the user goes
 		AppFixture.Instance.Host.Invoke (() => Microsoft.Maui.Controls.Shell.Current.CurrentItem.CurrentItem = Microsoft.Maui.Controls.Shell.Current.CurrentItem.Items [0]);
 		Ui.WaitFor ("page: ListaOrdiniPage");
 		Ui.WaitFor ("Ordine del");
-		Ui.Press ("Ordine del");
+		Ui.Press (Ui.Show ().Split ('\n').Last (l => l.Contains ("Ordine del")).Trim ());
 		Ui.WaitFor ("page: DettaglioOrdinePage");
 		var dettaglio = Ui.Show ();
 		Assert.Contains ("Maxi", dettaglio);

@@ -128,6 +128,8 @@ namespace DraroDor.Services
             if (!await SendAsync<bool>(HttpMethod.Put, "utenti/" + u.idUtente + "/password", u))
                 return false;
             userData = (u.Mail, u.Password);
+            if (utente?.idUtente == u.idUtente)
+                utente.Password = u.Password;
             return true;
         }
 
@@ -142,7 +144,7 @@ namespace DraroDor.Services
 
         public async Task<bool> DeleteUtenteAsync()
         {
-            if (!await SendAsync<bool>(HttpMethod.Delete, "utenti/" + utente.idUtente))
+            if (utente == null || !await SendAsync<bool>(HttpMethod.Delete, "utenti/" + utente.idUtente))
                 return false;
             LogoutUtenteAsync();
             return true;
@@ -342,6 +344,11 @@ namespace DraroDor.Services
 
         public void ResetCarrello()
         {
+            foreach (var art in carrello.Articoli)
+            {
+                art.Quantita = 0;
+                art.detail.ForEach(d => d.Quantita = 0);
+            }
             carrello = new Carrello { hall = menu_digitale };
         }
 

@@ -1,9 +1,11 @@
 // Console host of the app. There is no screen and no MAUI platform host on this machine, so this
 // does the platform host's part only: one UI thread with its dispatcher, alerts, prompts and action
 // sheets answered from the console, in-memory secure storage, a launcher that prints what it opens,
-// connectivity reported online, and the appearing of the page on show. It builds the app through
+// connectivity reported online, the appearing of the page on show, pushes received and a Google account
+// signed in on the device. It builds the app through
 // MauiProgram, creates App and its window, and takes typed commands that drive the app's own pages.
 using System.Collections.Concurrent;
+using System.Diagnostics;
 using System.Reflection;
 using System.Text;
 using BarcodeScanning;
@@ -12,6 +14,9 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel.Communication;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Dispatching;
+using Plugin.FirebasePushNotifications;
+using Plugin.GoogleClient.MAUI;
+using Switch = Microsoft.Maui.Controls.Switch;
 
 namespace SydaVo
 {
@@ -30,7 +35,7 @@ namespace SydaVo
 
     public sealed class ConsoleHost : IKeyedServiceProvider
     {
-        public const string Help = "commands: show | type N TEXT | press N | go ROUTE | back | answer TEXT (yes/no, a button, a text, - to cancel) | quit";
+        public const string Help = "commands: show | type N TEXT | press N | go ROUTE | back | answer TEXT (yes/no, a button, a text, - to cancel) | push TITLE | google MAIL GIVEN FAMILY | quit";
 
         readonly UiLoop loop = new UiLoop();
         readonly List<(Action<string> Type, Action Press)> shown = new();
@@ -38,6 +43,7 @@ namespace SydaVo
         IMauiContext context;
         Page appeared;
         (string Text, Action<string> Answer)? pending;
+        int requests;
 
         public App App { get; private set; }
         public List<string> Opened { get; } = new();
@@ -46,6 +52,14 @@ namespace SydaVo
         public static ConsoleHost Start(Action ready = null)
         {
             var host = new ConsoleHost();
+            // the app's HTTP requests in flight, which Settle waits for
+            ActivitySource.AddActivityListener(new ActivityListener
+            {
+                ShouldListenTo = source => source.Name == "System.Net.Http",
+                Sample = (ref ActivityCreationOptions<ActivityContext> _) => ActivitySamplingResult.PropagationData,
+                ActivityStarted = _ => Interlocked.Increment(ref host.requests),
+                ActivityStopped = _ => Interlocked.Decrement(ref host.requests),
+            });
             host.loop.Invoke(() =>
             {
                 DispatcherProvider.SetCurrent(host.loop);
@@ -137,6 +151,15 @@ namespace SydaVo
                     pending = null;
                     answer(rest);
                     return "";
+                case "push":
+                    // a notification reaching the device, as the push service delivers it
+                    PushService.Device.Receive(new Dictionary<string, object> { ["title"] = rest });
+                    return "badge " + ((CommunityToolkit.Maui.ApplicationModel.Badge)CommunityToolkit.Maui.ApplicationModel.Badge.Default).Count + "\n";
+                case "google":
+                    // the Google account signed in on the device, as its account settings would
+                    var names = rest.Split(' ', 3);
+                    CrossGoogleClient.Current.SignInAs = new GoogleUser { Email = names[0], GivenName = names.ElementAtOrDefault(1), FamilyName = names.ElementAtOrDefault(2) };
+                    return "Google account on the device: " + names[0] + "\n";
                 case "type":
                 case "press":
                     if (!int.TryParse(index, out var n) || n < 0 || n >= shown.Count) return "no element " + index + "\n";
@@ -146,7 +169,7 @@ namespace SydaVo
             }
         }
 
-        // Lets what the command started run out: until the app's own work has been quiet for a while
+        // Lets what the command started run out: until the app has no HTTP request in flight and its own work has been quiet for a while
         void Settle(bool waitQuiet = true)
         {
             var end = DateTime.UtcNow.AddSeconds(5);
@@ -166,7 +189,7 @@ namespace SydaVo
                         page.SendAppearing();
                     }
                 }).Wait();
-            } while (waitQuiet && (loop.Busy || DateTime.UtcNow - Max(loop.LastWork, start) < TimeSpan.FromMilliseconds(300)) && DateTime.UtcNow < end);
+            } while (waitQuiet && (loop.Busy || requests > 0 || DateTime.UtcNow - Max(loop.LastWork, start) < TimeSpan.FromMilliseconds(300)) && DateTime.UtcNow < end);
         }
 
         static DateTime Max(DateTime a, DateTime b) => a > b ? a : b;

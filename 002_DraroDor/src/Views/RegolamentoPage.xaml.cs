@@ -14,7 +14,7 @@ namespace DraroDor.Views
 {
     public partial class RegolamentoPage : ContentPage
     {
-       static int caricato = 0;
+       int caricato = 0;
 
         public AzureDataStore DataStore => DependencyService.Get<AzureDataStore>();
 
