@@ -131,15 +131,20 @@ public class AccountTests
 	[Fact]
 	public void PasswordChangeChecksTheOldPasswordAndTheNewOneIsTheOldOneOfTheNextChange ()
 	{
+		static void Change (string old, string nuova)
+		{
+			Ui.Press ("Cambia Password");
+			Ui.WaitFor ("page: CambiaPasswordPage");
+			Ui.Type ("Vecchia Password*", old);
+			Ui.Type ("Nuova Password*", nuova);
+			Ui.Type ("Ripeti Password*", nuova);
+			Ui.Press ("Conferma");
+		}
+
 		var mail = NewUser ("cambio@example.com");
 		Ui.Home (mail, "Password1");
 		Ui.Press ("btnLogin");
-		Ui.Press ("Cambia Password");
-		Ui.WaitFor ("page: CambiaPasswordPage");
-		Ui.Type ("Vecchia Password*", "Password2");
-		Ui.Type ("Nuova Password*", "Nuova1234");
-		Ui.Type ("Ripeti Password*", "Nuova1234");
-		Ui.Press ("Conferma");
+		Change ("Password2", "Nuova1234");
 		Assert.StartsWith ("alert: Attenzione: La Vecchia Password inserita non è corretta.", Ui.Show ());
 		Ui.Answer ("Ok");
 		Ui.Type ("Vecchia Password*", "Password1");
@@ -148,12 +153,7 @@ public class AccountTests
 		Ui.Answer ("Ok");
 		Assert.NotNull (Store.Login (mail, Store.Hash ("Nuova1234")));
 		Ui.WaitFor ("page: QRCodePage");
-		Ui.Press ("Cambia Password");
-		Ui.WaitFor ("page: CambiaPasswordPage");
-		Ui.Type ("Vecchia Password*", "Nuova1234");
-		Ui.Type ("Nuova Password*", "Altra5678");
-		Ui.Type ("Ripeti Password*", "Altra5678");
-		Ui.Press ("Conferma");
+		Change ("Nuova1234", "Altra5678");
 		Assert.StartsWith ("alert: Complimenti: Password modificata con successo.", Ui.Show ());
 		Ui.Answer ("Ok");
 		Assert.NotNull (Store.Login (mail, Store.Hash ("Altra5678")));
