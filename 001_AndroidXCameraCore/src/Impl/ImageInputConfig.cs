@@ -220,8 +220,11 @@ namespace AndroidX.Camera.Core.Impl {
 			// The cast to Java.Lang.Object means a matcher must be a Java peer object; any other
 			// implementation of IConfigOptionMatcher throws InvalidCastException here.
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_findOptions_Ljava_lang_String_Landroidx_camera_core_impl_Config_OptionMatcher_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_findOptions_Ljava_lang_String_Landroidx_camera_core_impl_Config_OptionMatcher_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_getOptionPriority_Landroidx_camera_core_impl_Config_Option_;
@@ -378,10 +381,13 @@ namespace AndroidX.Camera.Core.Impl {
 			// The result is wrapped before native_p1 is deleted. If Java returns the very same
 			// object as the default, the returned value is a separate local reference, so deleting
 			// native_p1 does not invalidate it.
-			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_retrieveOption_Landroidx_camera_core_impl_Config_Option_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
-			// Frees the default value's local reference that was created before the call.
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __rm;
+			try {
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_retrieveOption_Landroidx_camera_core_impl_Config_Option_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				return __rm;
+			} finally {
+				// Frees the default value's local reference that was created before the call.
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_retrieveOptionWithPriority_Landroidx_camera_core_impl_Config_Option_Landroidx_camera_core_impl_Config_OptionPriority_;
