@@ -70,6 +70,7 @@ public partial class CambiaPasswordPage : ContentPage
             return;
         }
 
+        var vecchiaPassword = viewModel.utente.Password;
         viewModel.utente.Password = CreateMD5(txtNewPassword.Text);
 
         if (await viewModel.DataStore.CambioPasswordAsync(viewModel.utente))
@@ -77,6 +78,12 @@ public partial class CambiaPasswordPage : ContentPage
             await Shell.Current.DisplayAlert("Complimenti", "Password modificata con successo.", "Ok");
             btnRegistra.IsEnabled = true;
             await Navigation.PopAsync();
+        }
+        else
+        {
+            viewModel.utente.Password = vecchiaPassword;
+            await Shell.Current.DisplayAlert("Attenzione", "Non è stato possibile modificare la password. Riprova.", "Ok");
+            btnRegistra.IsEnabled = true;
         }
 
 
@@ -99,7 +106,7 @@ public partial class CambiaPasswordPage : ContentPage
 
         var hasNumber = new Regex(@"[0-9]+");
         var hasUpperChar = new Regex(@"[A-Z]+");
-        var hasMinimum8Chars = new Regex(@"\S{8,20}");
+        var hasMinimum8Chars = new Regex(@"^\S{8,20}$");
         var hasLowerChar = new Regex(@"[a-z]+");
         var hasSymbols = new Regex(@"[!@#$%^&*()_+=\[{\]};:<>|./?,-]");
 

@@ -316,7 +316,7 @@ public partial class RegistrazionePage : ContentPage
         }
         var hasNumber = new Regex(@"[0-9]+");
         var hasUpperChar = new Regex(@"[A-Z]+");
-        var hasMiniMaxChars = new Regex(@"\S{8,20}");
+        var hasMiniMaxChars = new Regex(@"^\S{8,20}$");
         var hasLowerChar = new Regex(@"[a-z]+");
 
         if (!hasLowerChar.IsMatch(input))
