@@ -72,7 +72,7 @@ namespace DraroDor.Views
                     var giornoAttuale = cultura.DateTimeFormat.GetAbbreviatedDayName(oggi.DayOfWeek);
                     if (giornoAttuale.Substring(0, 1) == "m")
                     {
-                        giornoAttuale = giornoAttuale.Substring(0, 2).ToUpper();
+                        giornoAttuale = giornoAttuale.Substring(0, 1).ToUpper() + giornoAttuale.Substring(1, 1);
                     }
                     else
                     {
@@ -250,7 +250,7 @@ namespace DraroDor.Views
                         wrong_code = true;
                         codice = codice.Replace("https://www.venue.example/app/?", "");
                         codice = codice.Replace("code=", "");
-                        if (codice.Length == 2)//Se il codice contiene solo l'id nel link
+                        if (codice.Length > 0)//Se il codice contiene solo l'id nel link
                         {
                             var id_coupon = 0;
                             if (int.TryParse(codice, out id_coupon))

@@ -101,7 +101,7 @@ public partial class ScanQrPage : ContentPage
             codice = codice.Replace("https://www.venue.example/mobile-app/?", "");
             codice = codice.Replace("code=", "");
 
-            if (codice.Length == 2)
+            if (codice.Length > 0)
             {
                 int id_coupon = 0;
                 if (int.TryParse(codice, out id_coupon))
