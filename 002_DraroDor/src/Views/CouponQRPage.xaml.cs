@@ -136,6 +136,10 @@ public partial class CouponQRPage : ContentPage
             btnAttiva.IsVisible = false;
             RefreshUI();
         }
+        else
+        {
+            btnAttiva.IsVisible = true;
+        }
     }
     private async void btnNoDisp_Clicked(object sender, EventArgs e)
     {
