@@ -122,6 +122,7 @@ namespace DraroDor.Views
             }
             catch (Exception)
             {
+                await Shell.Current.DisplayAlert("DraroDor", "Impossibile caricare le informazioni. Riprovare più tardi.", "Ok");
             }
             finally
             {
