@@ -382,6 +382,7 @@ public partial class HomePage : ContentPage
             scrollAttivita.Content = layoutAttivita;
 
 
+            gridHome.Add(label, 0, 0);
             gridHome.Add(scrollAttivita, 0, 1);
 
 
@@ -483,7 +484,7 @@ public partial class HomePage : ContentPage
                     {
                         var img = data.Messaggio;
                         var sa = img.IndexOf("AppIcon:");
-                        if (sa > 0)
+                        if (sa >= 0)
                         {
                             img = img[sa..];
                             img = img[..(img.IndexOf(".png") + 4)];
@@ -506,6 +507,7 @@ public partial class HomePage : ContentPage
 
             scrollEventi.Content = layoutEventi;
 
+            gridHome.Add(labelNews, 0, 2);
             gridHome.Add(scrollEventi, 0, 3);
 
             //Sfide
@@ -618,7 +620,7 @@ public partial class HomePage : ContentPage
 
             scrollSfide.Content = layoutSfide;
 
-            gridHome.Add(layoutSfide, 0, 5);
+            gridHome.Add(scrollSfide, 0, 5);
 
 
             scroll_view.Content = gridHome;
