@@ -9,6 +9,7 @@ public partial class InfoPage : ContentPage
 	public ICommand CallCommand { get; }
 	public ICommand OpenWhatsappCommand { get; }
 	public ICommand OpenMailCommand { get; }
+	private readonly List<Grid> _gridSale = new List<Grid>();
 	public InfoPage()
 	{
 		InitializeComponent();
@@ -30,6 +31,9 @@ public partial class InfoPage : ContentPage
 	async public Task LoadInfo()
 	{
         var infoOrari = await DataStore.GetInfo_OrariAsync();
+		foreach (var g in _gridSale)
+			gridInfo.Remove(g);
+		_gridSale.Clear();
 		int nintRow = 0;
 		int rowGrid = 6;
 
@@ -42,6 +46,7 @@ public partial class InfoPage : ContentPage
 				if (strSala!="")
 				{
 					gridInfo.Add(gridSala, 0, rowGrid);
+					_gridSale.Add(gridSala);
                     rowGrid++;
 					nintRow = 0;
 				}
@@ -90,7 +95,10 @@ public partial class InfoPage : ContentPage
 			nintRow++;
         }
         if (gridSala != null)
+        {
             gridInfo.Add(gridSala, 0, rowGrid);
+            _gridSale.Add(gridSala);
+        }
     }
 
     async Task OpenMaps()
