@@ -49,6 +49,7 @@ namespace DraroDor.Views
             }
             catch (Exception)
             {
+                await DisplayAlert("Errore", "Impossibile caricare gli ordini.", "OK");
             }
             finally
             {
