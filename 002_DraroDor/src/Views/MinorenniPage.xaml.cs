@@ -69,7 +69,7 @@ public partial class MinorenniPage : ContentPage
         {
             minorenni.Clear();
 
-            var minorenniSplit = DataStore.utente.Minorenni.Split("@#@");
+            var minorenniSplit = (DataStore.utente.Minorenni ?? "").Split("@#@");
 
             foreach (var minorenneSplit in minorenniSplit)
             {
@@ -92,8 +92,9 @@ public partial class MinorenniPage : ContentPage
             }
 
         }
-        catch (Exception )
+        catch (Exception ex)
         {
+            System.Diagnostics.Debug.WriteLine(ex);
         }
         finally
         {
