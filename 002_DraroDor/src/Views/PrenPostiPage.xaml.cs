@@ -116,6 +116,7 @@ public partial class PrenPostiPage : ContentPage
         if (N_bambini <= 0)
         {
             N_bambini = 0;
+            N_seggioloni = 0;
             lblDiCui.IsVisible = false;
             stkSeggioloni.IsVisible = false;
         }
