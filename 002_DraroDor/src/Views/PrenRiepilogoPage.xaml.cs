@@ -93,9 +93,9 @@ public partial class PrenRiepilogoPage : ContentPage
                     if (!await DataStore.LogCouponUtenteAsync(coupon.Id_coupon, idUtente, true, true))
                     {
                         await Shell.Current.DisplayAlert("DraroDor",
-                        "Attenzione tentativo di prenotazione fallito causa errore di sistema. Chiama il numero 0123456789.",
+                        "La prenotazione è confermata, ma non è stato possibile registrare l'utilizzo del coupon. Chiama il numero 0123456789.",
                         "Ok");
-                        btnNext.IsEnabled = true;
+                        await Navigation.PopToRootAsync();
                         return;
                     }
                 }
