@@ -91,7 +91,7 @@ public partial class RegistrazionePage : ContentPage
         viewModel.utente.Privacy = switchMarketing.IsToggled;
         if (!isSocial)
         {
-            viewModel.utente.Sesso = "Maschio";
+            if (string.IsNullOrEmpty(viewModel.utente.Sesso)) viewModel.utente.Sesso = "Maschio";
             // Validazione mail
             if (string.IsNullOrEmpty(utente.Mail))
             {
@@ -193,7 +193,7 @@ public partial class RegistrazionePage : ContentPage
             await Shell.Current.DisplayAlert("Attenzione", "Il campo Luogo di nascita è obbligatorio.", "Ok");
             error = true;
         }
-        if (utente.Data_nascita <= new DateTime(1900, 12, 31) || utente.Data_nascita >= DateTime.Now.Date)
+        if (utente.Data_nascita == null || utente.Data_nascita <= new DateTime(1900, 12, 31) || utente.Data_nascita >= DateTime.Now.Date)
         {
             await Shell.Current.DisplayAlert("Attenzione", "Il campo Data di nascita è obbligatorio.", "Ok");
             error = true;
@@ -225,6 +225,11 @@ public partial class RegistrazionePage : ContentPage
             {
                 await Navigation.PopAsync();
             }
+        }
+        else
+        {
+            await Shell.Current.DisplayAlert("Attenzione", "Ops c'è stato un errore, riprova più tardi o contattaci.", "Ok");
+            btnRegistra.IsEnabled = true;
         }
 
     }
