@@ -70,9 +70,8 @@ public partial class ScanQrPage : ContentPage
             var cod_buono = codice.Replace(chiave_buono1, "");
             cod_buono = cod_buono.Replace(chiave_buono2, "");
 
-            if (!string.IsNullOrEmpty(cod_buono))
+            if (int.TryParse(cod_buono, out var id_regalo))
             {
-                var id_regalo = Convert.ToInt32(cod_buono);
                 view.BackgroundColor = Colors.Lime;
 
                 if (await DataStore.RiscattaBuonoAsync(id_regalo))
