@@ -15,7 +15,7 @@ public partial class SelfOrderFinePage : ContentPage
     }
     protected override bool OnBackButtonPressed()
     {
-        return false;
+        return true;
     }
 
     public SelfOrderFinePage()
