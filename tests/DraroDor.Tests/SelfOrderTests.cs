@@ -14,7 +14,7 @@ public class SelfOrderTests
 		Ui.Go ("//SelfOrder");
 		Ui.WaitFor ("camera on");
 		Ui.Type ("camera", "21-445");
-		Ui.WaitFor ("page: SelfOrderMenuCatPage \"PIZZERIA - TAVOLO 445\"");
+		Ui.WaitFor ("page: SelfOrderMenuCatPage \"Pizzeria - Tavolo 445\"");
 		Ui.Press ("Pizze");
 		Ui.WaitFor ("page: SelfOrderMenuPage");
 		Ui.Press ("Focaccia");

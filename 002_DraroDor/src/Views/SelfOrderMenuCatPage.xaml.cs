@@ -101,7 +101,7 @@ public partial class SelfOrderMenuCatPage : ContentPage
             var result = await DataStore.GetMenuAsync(Hall, Table);
             if (result)
             {
-                Title = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(DataStore.menu_digitale.description.ToUpper() + " - " + DataStore.menu_digitale.table.description.ToUpper());
+                Title = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(DataStore.menu_digitale.description.ToLower() + " - " + DataStore.menu_digitale.table.description.ToLower());
             }
 
             var mstack = new StackLayout()
