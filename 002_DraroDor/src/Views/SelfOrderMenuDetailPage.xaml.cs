@@ -204,7 +204,7 @@ namespace DraroDor.Views
             Label descr = new Label
             {
                 FontSize = font_size - 4,
-                Text = art.description_full.ToLower(),
+                Text = art.description_full?.ToLower(),
                 HorizontalOptions = LayoutOptions.Start,
                 TextType = TextType.Html,
                 LineBreakMode = LineBreakMode.CharacterWrap

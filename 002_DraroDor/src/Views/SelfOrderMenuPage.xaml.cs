@@ -57,7 +57,7 @@ public partial class SelfOrderMenuPage : ContentPage
 
         if (articolo.detail.Count <= 1)
         {
-            if (articolo.Quantita < 20)
+            if (articolo.Quantita < 20 && articolo.detail.Count > 0)
             {
                 int CarFull = DataStore.AddToCarrello(articolo, articolo.detail[0].id);
                 StackLayout stack = (StackLayout)grid.Children[3];
@@ -467,7 +467,7 @@ public partial class SelfOrderMenuPage : ContentPage
         var descrizioneArt = new Label
         {
             FontSize = font_size - 4,
-            Text = art.description_full.ToLower(),
+            Text = art.description_full?.ToLower(),
             HorizontalOptions = LayoutOptions.Start,
             TextType = TextType.Html,
             LineBreakMode = LineBreakMode.CharacterWrap,
