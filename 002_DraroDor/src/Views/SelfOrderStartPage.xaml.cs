@@ -128,9 +128,7 @@ public partial class SelfOrderStartPage : ContentPage
                 int idTavolo = -1;
                 string value1 = vals[0];
                 string value2 = vals[1];
-                if (int.TryParse(value1, out idAttivita))
-                    bad = false;
-                if (int.TryParse(value2, out idTavolo))
+                if (int.TryParse(value1, out idAttivita) && int.TryParse(value2, out idTavolo) && (idAttivita > 0) && (idTavolo > 0))
                     bad = false;
                 if ((idAttivita > 0) && (idTavolo > 0) && (bad == false))
                 {
