@@ -35,6 +35,10 @@ public class CouponTests
 		EnterCode ("CAFFE-2026");
 		Assert.StartsWith ("alert: Attenzione: Codice non valido", Ui.Show ());
 		Ui.Answer ("OK");
+		EnterCode ("https://www.venue.example/app/?code=1");
+		Assert.StartsWith ("alert: Conferma: Coupon aggiunto con successo.", Ui.Show ());
+		Ui.Answer ("OK");
+		Ui.WaitFor ("Ingresso bowling");
 		EnterCode ("C653978" + "601" + "8674273");
 		Assert.StartsWith ("alert: Attenzione: Codice non valido", Ui.Show ());
 		Ui.Answer ("OK");
@@ -80,10 +84,20 @@ public class CouponTests
 		Assert.StartsWith ("alert: Attenzione: Codice non valido", Ui.Show ());
 		Ui.Answer ("OK");
 		Ui.WaitFor ("camera on");
+		Ui.Type ("camera", "C653978" + "6O1" + "8674273");
+		Assert.StartsWith ("alert: Attenzione: Codice non valido", Ui.Show ());
+		Ui.Answer ("OK");
+		Ui.WaitFor ("camera on");
 		Ui.Type ("camera", "BOWLING-2026");
 		Assert.StartsWith ("alert: Conferma: Coupon aggiunto con successo.", Ui.Show ());
 		Ui.Answer ("OK");
 		Ui.WaitFor ("page: CouponPage");
 		Assert.Contains (Store.Utenti [^1].Coupon, c => c.Id_coupon == 1);
+		Ui.Go ("ScanQrPage");
+		Ui.WaitFor ("camera on");
+		Ui.Type ("camera", "https://www.venue.example/mobile-app/?code=2");
+		Assert.StartsWith ("alert: Conferma: Coupon aggiunto con successo.", Ui.Show ());
+		Ui.Answer ("OK");
+		Assert.Contains (Store.Utenti [^1].Coupon, c => c.Id_coupon == 2);
 	}
 }

@@ -13,6 +13,9 @@ public class HomeTests
 	{
 		Ui.Home ();
 		Ui.WaitFor ("Escape room");
+		var home = Ui.Show ();
+		Assert.Contains ("Attività disponibili", home);
+		Assert.Contains ("Eventi e Promozioni", home);
 		Ui.Press ("Escape room");
 		Ui.WaitFor ("page: AttivitaDettaglioPage");
 		Assert.Contains ("Sessanta minuti per uscire.", Ui.Show ());
@@ -78,6 +81,13 @@ public class HomeTests
 		Assert.Equal ("tel:+390000000001", Opened [^1]);
 		Ui.Press ("[1] button");
 		Assert.Equal ("https://wa.me/390000000000", Opened [^1]);
+
+		// the hours are listed once when the page appears again, after the user comes back to its tab
+		Ui.Go ("//Home");
+		AppFixture.Instance.Host.Invoke (() => Microsoft.Maui.Controls.Shell.Current.CurrentItem.CurrentItem = Microsoft.Maui.Controls.Shell.Current.CurrentItem.Items [^1]);
+		Assert.Contains ("page: InfoPage", AppFixture.Instance.Host.Run ("show"));
+		Ui.WaitFor ("19:00 - 23:00");
+		Assert.Single (System.Text.RegularExpressions.Regex.Matches (Ui.Show (), "19:00 - 23:00"));
 	}
 
 	[Fact]

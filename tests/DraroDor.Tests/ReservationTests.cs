@@ -37,7 +37,11 @@ public class ReservationTests
 		Ui.WaitFor ("page: PrenPostiPage");
 		Ui.Press ("[1] image button");
 		Ui.Press ("[1] image button");
+		Ui.Press ("[1] image button");
+		// a child with a high chair, then no child: no high chair is booked
 		Ui.Press ("[3] image button");
+		Ui.Press ("[5] image button");
+		Ui.Press ("[2] image button");
 		Ui.Press ("\"Avanti\"");
 		Ui.WaitFor ("page: PrenRiepilogoPage");
 		Assert.Contains ("Totale persone: 3", Ui.Show ());
@@ -54,6 +58,7 @@ public class ReservationTests
 
 		var booking = Assert.Single (store.Prenotazioni, p => p.utente.idUtente == account.Utente.idUtente);
 		Assert.Equal ((date, "20:00", 3, "Tavolo vicino alla finestra"), (booking.prenotazione.Data.Date, booking.prenotazione.Ora, booking.prenotazione.NumeroPersone, booking.prenotazione.Note));
+		Assert.Equal ((0, 0), (booking.prenotazione_dettaglio.numero_bambini, booking.prenotazione_dettaglio.numero_seggioloni));
 		Assert.Equal (7, Assert.Single (booking.menus).menu.idMenu);
 		Assert.True (account.Coupon.Single (c => c.Id_coupon == 3).Riscattato);
 		Assert.Contains (store.Mails, m => m.To == mail && m.Subject.StartsWith ("Prenotazione"));

@@ -13,6 +13,10 @@ public class SelfOrderTests
 		Ui.Home (mail, "Password1");
 		Ui.Go ("//SelfOrder");
 		Ui.WaitFor ("camera on");
+		Ui.Type ("camera", "https://www.venue.example/self-order?id=21&id2=tavolo");
+		Assert.StartsWith ("alert: Attenzione: Codice non valido", Ui.Show ());
+		Ui.Answer ("OK");
+		Ui.WaitFor ("camera on");
 		Ui.Type ("camera", "21-445");
 		Ui.WaitFor ("page: SelfOrderMenuCatPage \"Pizzeria - Tavolo 445\"");
 		Ui.Press ("Pizze");
