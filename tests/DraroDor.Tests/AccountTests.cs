@@ -160,6 +160,31 @@ public class AccountTests
 	}
 
 	[Fact]
+	public void AProfileWithoutABirthDateIsCompletedBeforeACouponIsActivated ()
+	{
+		var mail = NewUser ("completa@example.com");
+		var account = Store.Utenti [^1];
+		account.Utente.Data_nascita = null;
+		Assert.True (Store.AggiungiCoupon (account.Utente.idUtente, 1));
+		Ui.Home (mail, "Password1");
+		Ui.Go ("//Coupon");
+		Ui.WaitFor ("Ingresso bowling");
+		Ui.Press ("Ingresso bowling");
+		Ui.WaitFor ("page: CouponQRPage");
+		Ui.Press ("\"Attiva\"");
+		Ui.WaitFor ("page: RegistrazionePage");
+		Ui.Press ("Salva");
+		Assert.StartsWith ("alert: Attenzione: Il campo Data di nascita è obbligatorio.", Ui.Show ());
+		Ui.Answer ("Ok");
+		Assert.Null (account.Utente.Data_nascita);
+		Ui.Type ("date", "1990-01-01");
+		Ui.Press ("Salva");
+		Assert.StartsWith ("alert: Complimenti: Profilo aggiornato con successo.", Ui.Show ());
+		Ui.Answer ("Ok");
+		Assert.Equal (new DateTime (1990, 1, 1), Store.Utenti.Single (a => a.Utente.Mail == mail).Utente.Data_nascita);
+	}
+
+	[Fact]
 	public void MinorsAreAddedAndRemovedAndSavedWithTheUser ()
 	{
 		var mail = NewUser ("genitore@example.com");
