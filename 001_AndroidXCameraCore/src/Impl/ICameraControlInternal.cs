@@ -4,7 +4,7 @@
  * Each accessor or method carries a Register attribute with three parts: the Java method name, its
  * JNI signature, and a connector naming the static handler getter the runtime uses when Java calls
  * a managed implementation. The other declaration of this partial interface, in
- * ICameraControlInternal.cs, adds the static marshalling plumbing and the members that already
+ * ICameraControlInternal.DefaultMethods.cs, adds the static marshalling plumbing and the members that already
  * have bodies.
  */
 using Android.Runtime;
