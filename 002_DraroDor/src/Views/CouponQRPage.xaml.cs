@@ -51,9 +51,9 @@ public partial class CouponQRPage : ContentPage
             btnLista.IsVisible = false;
         }
         immagine.Source = CouponSel.Immagine;
-        int numero1 = Convert.ToInt32(CouponSel.Id_coupon);
-        int numero2 = Convert.ToInt32(DataStore.utente.idUtente);
-        utenteQr = "C" + numero1.ToString() + "745912" + numero2.ToString() + "98358";
+        int idCoupon = CouponSel.Id_coupon;
+        int idUtente = DataStore.utente.idUtente;
+        utenteQr = "C" + idCoupon.ToString() + "745912" + idUtente.ToString() + "98358";
 
         System.Globalization.CultureInfo ita = new System.Globalization.CultureInfo("it-IT");
         DateTime dataodierna = DateTime.Now;
@@ -128,9 +128,9 @@ public partial class CouponQRPage : ContentPage
     private async Task AttivaCoupon()
     {
         btnAttiva.IsVisible = false;
-        int numero1 = CouponSel.Id_coupon;
-        int numero2 = DataStore.utente.idUtente;
-        if (await DataStore.LogCouponUtenteAsync(numero1, numero2, false, true))
+        int idCoupon = CouponSel.Id_coupon;
+        int idUtente = DataStore.utente.idUtente;
+        if (await DataStore.LogCouponUtenteAsync(idCoupon, idUtente, false, true))
         {
             CouponSel.Attivo = true;
             btnAttiva.IsVisible = false;

@@ -483,10 +483,10 @@ public partial class HomePage : ContentPage
                     if (!string.IsNullOrEmpty(data.Messaggio))
                     {
                         var img = data.Messaggio;
-                        var sa = img.IndexOf("AppIcon:");
-                        if (sa >= 0)
+                        var indiceIcona = img.IndexOf("AppIcon:");
+                        if (indiceIcona >= 0)
                         {
-                            img = img[sa..];
+                            img = img[indiceIcona..];
                             img = img[..(img.IndexOf(".png") + 4)];
                             img = img.Replace("AppIcon:", "");
 
