@@ -68,6 +68,13 @@ public static class Ui
 	public static string Go (string route) => Host.Run ("go " + route);
 	public static string Back () => Host.Run ("back");
 
+	// The user taps a tab of the bar: its section shows the page on top of its own stack, which appears
+	public static string Tab (Index tab)
+	{
+		Host.Invoke (() => Shell.Current.CurrentItem.CurrentItem = Shell.Current.CurrentItem.Items [tab]);
+		return Host.Run ("show");
+	}
+
 	public static void WaitFor (string text)
 	{
 		if (!Host.WaitFor (s => s.Contains (text)))

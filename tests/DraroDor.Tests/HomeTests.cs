@@ -84,8 +84,7 @@ public class HomeTests
 
 		// the hours are listed once when the page appears again, after the user comes back to its tab
 		Ui.Go ("//Home");
-		AppFixture.Instance.Host.Invoke (() => Microsoft.Maui.Controls.Shell.Current.CurrentItem.CurrentItem = Microsoft.Maui.Controls.Shell.Current.CurrentItem.Items [^1]);
-		Assert.Contains ("page: InfoPage", AppFixture.Instance.Host.Run ("show"));
+		Assert.Contains ("page: InfoPage", Ui.Tab (^1));
 		Ui.WaitFor ("19:00 - 23:00");
 		Assert.Single (System.Text.RegularExpressions.Regex.Matches (Ui.Show (), "19:00 - 23:00"));
 	}

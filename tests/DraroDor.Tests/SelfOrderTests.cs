@@ -58,7 +58,7 @@ public class SelfOrderTests
 
 		Ui.Press ("Vai ai tuoi ordini");
 		// the orders open on the home tab, where the user goes
-		AppFixture.Instance.Host.Invoke (() => Microsoft.Maui.Controls.Shell.Current.CurrentItem.CurrentItem = Microsoft.Maui.Controls.Shell.Current.CurrentItem.Items [0]);
+		Ui.Tab (0);
 		Ui.WaitFor ("page: ListaOrdiniPage");
 		Ui.WaitFor ("Ordine del");
 		Ui.Press (Ui.Show ().Split ('\n').Last (l => l.Contains ("Ordine del")).Trim ());
